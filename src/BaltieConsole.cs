@@ -56,9 +56,7 @@ namespace BaltieProject
             XConsoleUtility.Write("Zadej ctvrte cislo:");
             int c4 = Convert.ToInt32(Console.ReadLine());
             
-            // The sum is unchecked by default, so totals beyond Int32 wrap around; for example,
-            // 2147483647 + 1 + 0 + 0 gives -2147483648.
-            int vysledek = c1 + c2 + c3 + c4;
+            long vysledek = (long)c1 + c2 + c3 + c4;
 
             Console.WriteLine("Soucet je:" + vysledek);
             XConsoleUtility.WaitForKey();
